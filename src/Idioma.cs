@@ -39,17 +39,16 @@ namespace RalvoMex
         { get { return (IdiomaSelec == Idiomas.EN) ? "Element location:" : "Ubicación del elemento a ejecutar:"; } }
 
         public static string Comandos
-        { get { return (IdiomaSelec == Idiomas.EN) ? "Comands:" : "Comandos:"; } }
+        { get { return (IdiomaSelec == Idiomas.EN) ? "Commands:" : "Comandos:"; } }
 
         public static string Esperar
         { get { return (IdiomaSelec == Idiomas.EN) ? "Wait" : "Esperar"; } }
 
         /// <summary>
-        /// Second half of a sentence split around a number: Esperar + value + Esperar2. The English
-        /// wording is kept exactly as shown.
+        /// Second half of a sentence split around a number: Esperar + value + Esperar2.
         /// </summary>
         public static string Esperar2
-        { get { return (IdiomaSelec == Idiomas.EN) ? "segonds before execute." : "segundos antes de ejecutar."; } }
+        { get { return (IdiomaSelec == Idiomas.EN) ? "seconds before executing." : "segundos antes de ejecutar."; } }
 
         public static string QuitarSeleccionado
         { get { return (IdiomaSelec == Idiomas.EN) ? "Remove selected" : "Quitar seleccionado"; } }

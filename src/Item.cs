@@ -2,7 +2,6 @@ namespace RalvoMex
 {
     using System;
     using System.Runtime.Serialization;
-    using Welsavik_Idioma;
 
     /// <summary>
     /// One menu entry. Configuracion tells the two kinds apart: false for a program to launch, true
@@ -75,7 +74,7 @@ namespace RalvoMex
         }
 
         #region Get - Set
-        public Welsavik_Idioma.Idioma.Idiomas IdiomaSelec
+        public Idioma.Idiomas IdiomaSelec
         {
             get { return _idioma; }
             set { _idioma = value; }

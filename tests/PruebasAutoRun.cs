@@ -35,18 +35,19 @@ namespace RalvoMex.Pruebas
         }
 
         /// <summary>
-        /// Saves, through the Control, scripts that append their name and arguments to the log.
+        /// Saves, through the Control, one script per command: script i waits i seconds and appends
+        /// its name and arguments to the log.
         /// </summary>
-        private void GuardarConControl(bool silencioso, int idioma, params object[] nombreComandosEspera)
+        private void GuardarConControl(bool silencioso, int idioma, params string[] comandos)
         {
             FrmPpal frm = PruebasControl.Abrir();
-            for (int i = 0; i < nombreComandosEspera.Length; i += 3) {
-                string ruta = Path.Combine(this.sCarpeta, (string)nombreComandosEspera[i]);
+            for (int i = 0; i < comandos.Length; i++) {
+                string ruta = Path.Combine(this.sCarpeta, i + ".sh");
                 File.WriteAllText(ruta, "#!/bin/sh\necho \"$(basename \"$0\") $*\" >> '" + this.sRegistro + "'\n");
                 Process.Start("chmod", "+x \"" + ruta + "\"").WaitForExit();
                 PruebasControl.Buscar<TextBox>(frm, "teElemento").Text = ruta;
-                PruebasControl.Buscar<TextBox>(frm, "teArgumentos").Text = (string)nombreComandosEspera[i + 1];
-                PruebasControl.Buscar<NumericUpDown>(frm, "numEsperarElem").Value = (int)nombreComandosEspera[i + 2];
+                PruebasControl.Buscar<TextBox>(frm, "teArgumentos").Text = comandos[i];
+                PruebasControl.Buscar<NumericUpDown>(frm, "numEsperarElem").Value = i;
                 PruebasControl.Buscar<Button>(frm, "btAddEdit").PerformClick();
             }
             PruebasControl.Buscar<CheckBox>(frm, "chkModoSilencioso").Checked = silencioso;
@@ -74,30 +75,30 @@ namespace RalvoMex.Pruebas
         [Test]
         public void EjecutaLosElementosGuardadosEnOrdenYTermina()
         {
-            this.GuardarConControl(false, 0, "uno.sh", "-a b", 0, "dos.sh", "c", 1);
+            this.GuardarConControl(false, 0, "-a b", "c");
             FrmAutoRun frm = new FrmAutoRun();
             Assert.IsTrue(frm.Comenzar());
             Assert.IsTrue(frm.Visible);
 
-            Assert.AreEqual("uno.sh -a b\ndos.sh c\n", this.Ejecutar(2));
+            Assert.AreEqual("0.sh -a b\n1.sh c\n", this.Ejecutar(2));
             Assert.IsTrue(frm.IsDisposed);
         }
 
         [Test]
         public void ModoSilenciosoEjecutaSinMostrarLaVentana()
         {
-            this.GuardarConControl(true, 0, "uno.sh", string.Empty, 0);
+            this.GuardarConControl(true, 0, string.Empty);
             FrmAutoRun frm = new FrmAutoRun();
             Assert.IsTrue(frm.Comenzar());
             Assert.IsFalse(frm.Visible);
 
-            Assert.AreEqual("uno.sh \n", this.Ejecutar(1));
+            Assert.AreEqual("0.sh \n", this.Ejecutar(1));
         }
 
         [Test]
         public void PausarDetieneLaCuentaYContinuarLaReanuda()
         {
-            this.GuardarConControl(false, 1, "uno.sh", string.Empty, 0);
+            this.GuardarConControl(false, 1, string.Empty);
             FrmAutoRun frm = new FrmAutoRun();
             frm.Comenzar();
             Label laEstado = PruebasControl.Buscar<Label>(frm, "laEstado");
@@ -113,7 +114,7 @@ namespace RalvoMex.Pruebas
 
             btPausar.PerformClick();
             Assert.AreEqual("Pause", btPausar.Text);
-            Assert.AreEqual("uno.sh \n", this.Ejecutar(1));
+            Assert.AreEqual("0.sh \n", this.Ejecutar(1));
         }
     }
 }

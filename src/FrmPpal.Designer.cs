@@ -698,7 +698,7 @@ namespace RalvoMex {
                     System.IO.File.WriteAllBytes(Environment.GetFolderPath(Environment.SpecialFolder.Startup) + "\\Welsavik AutoRun.exe", RalvoMex.Properties.Resources.Welsavik_AutoRun);
                 else {
                     System.IO.FileInfo fiAutoRun = new System.IO.FileInfo(Environment.GetFolderPath(Environment.SpecialFolder.Startup) + "\\Welsavik AutoRun.exe");
-                    if (fiejecutadoWelsavikControl.CreationTime.Date < fiAutoRun.CreationTime.Date)
+                    if (fiejecutadoWelsavikControl.CreationTime.Date > fiAutoRun.CreationTime.Date)
                         System.IO.File.WriteAllBytes(Environment.GetFolderPath(Environment.SpecialFolder.Startup) + "\\Welsavik AutoRun.exe", RalvoMex.Properties.Resources.Welsavik_AutoRun);
                 }
             } else if (System.IO.File.Exists(Environment.GetFolderPath(Environment.SpecialFolder.Startup) + "\\Welsavik AutoRun.exe")) {

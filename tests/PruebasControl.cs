@@ -214,6 +214,11 @@ namespace RalvoMex.Pruebas
             Assert.AreEqual(7, this.Buscar<NumericUpDown>("NumEsperaTotal").Value);
             Assert.AreEqual("Save and close", this.Buscar<Button>("btGuardarSalir").Text);
 
+            File.WriteAllText(RutaInicio, "en marcha");
+            this.Buscar<Button>("btGuardarSalir").PerformClick();
+            Assert.AreEqual("en marcha", File.ReadAllText(RutaInicio), "an installed copy newer than this Control is kept");
+
+            this.frm = Abrir();
             this.Buscar<CheckBox>("chkActivar").Checked = false;
             this.Buscar<Button>("btGuardarSalir").PerformClick();
             Assert.IsFalse(File.Exists(RutaInicio));

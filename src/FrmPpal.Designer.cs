@@ -689,7 +689,7 @@ namespace RalvoMex {
                 System.IO.File.Copy(Application.ExecutablePath, this.sRutaControl);
             else {
                 System.IO.FileInfo fiControl = new System.IO.FileInfo(this.sRutaControl);
-                if (fiejecutadoWelsavikControl.CreationTime.Date < fiControl.CreationTime.Date)
+                if (fiejecutadoWelsavikControl.CreationTime.Date > fiControl.CreationTime.Date)
                     System.IO.File.Copy(Application.ExecutablePath, this.sRutaControl, true);
             }
 

@@ -704,7 +704,7 @@ namespace RalvoMex {
             } else if (System.IO.File.Exists(Environment.GetFolderPath(Environment.SpecialFolder.Startup) + "\\Welsavik AutoRun.exe")) {
                 try {
                     System.IO.File.Delete(Environment.GetFolderPath(Environment.SpecialFolder.Startup) + "\\Welsavik AutoRun.exe");
-                } catch (System.FieldAccessException) {
+                } catch (System.UnauthorizedAccessException) {
                     MessageBox.Show(Idioma.PrimeroCerrarWelsavikAutoRun, "Welsavik AutoRun Control", MessageBoxButtons.OK, MessageBoxIcon.Warning);
                     return false;
                 } catch (Exception ex2) {

@@ -706,9 +706,11 @@ namespace RalvoMex {
                     System.IO.File.Delete(Environment.GetFolderPath(Environment.SpecialFolder.Startup) + "\\Welsavik AutoRun.exe");
                 } catch (System.UnauthorizedAccessException) {
                     MessageBox.Show(Idioma.PrimeroCerrarWelsavikAutoRun, "Welsavik AutoRun Control", MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                    this.bCambiosGuardados = false;
                     return false;
                 } catch (Exception ex2) {
                     MessageBox.Show(ex2.Message, "Welsavik AutoRun Control", MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                    this.bCambiosGuardados = false;
                     return false;
                 }
             }

@@ -747,7 +747,7 @@ namespace RalvoMex {
         private void btQuitar_Click(object sender, EventArgs e) {
             for (int x = this.listComandos.SelectedItems.Count, i = 0; i < x; i++) {
                 this.items.RemoveAt(this.listComandos.SelectedIndices[0]);
-                this.listComandos.Items.Remove(this.listComandos.SelectedItems[0]);
+                this.listComandos.Items.RemoveAt(this.listComandos.SelectedIndices[0]);
             }
             this.HabilitarOrden(false);
         }

@@ -109,12 +109,13 @@ namespace RalvoMex {
         public bool Comenzar() {
             bool bSilencioso = false, bPreguntar = false;
             if (System.IO.File.Exists(this.sRutaConfig)) {
-                System.IO.Stream streamFichero = System.IO.File.Open(this.sRutaConfig, System.IO.FileMode.Open);
-                System.Runtime.Serialization.Formatters.Binary.BinaryFormatter bf =
-                        new System.Runtime.Serialization.Formatters.Binary.BinaryFormatter();
-                bf.Binder = new EnlaceTipos();
-                List<Item> guardados = (List<Item>)bf.Deserialize(streamFichero);
-                streamFichero.Close();
+                List<Item> guardados;
+                using (System.IO.Stream streamFichero = System.IO.File.Open(this.sRutaConfig, System.IO.FileMode.Open)) {
+                    System.Runtime.Serialization.Formatters.Binary.BinaryFormatter bf =
+                            new System.Runtime.Serialization.Formatters.Binary.BinaryFormatter();
+                    bf.Binder = new EnlaceTipos();
+                    guardados = (List<Item>)bf.Deserialize(streamFichero);
+                }
 
                 foreach (Item item in guardados) {
                     if (!item.Configuracion) {

@@ -627,12 +627,12 @@ namespace RalvoMex {
             if (bActualizaArchivo) System.Threading.Thread.Sleep(1000);
 
             if (System.IO.File.Exists(this.sRutaConfig)) {
-                System.IO.Stream streamFichero = System.IO.File.Open(this.sRutaConfig, System.IO.FileMode.Open);
-                System.Runtime.Serialization.Formatters.Binary.BinaryFormatter bf =
-                        new System.Runtime.Serialization.Formatters.Binary.BinaryFormatter();
+                using (System.IO.Stream streamFichero = System.IO.File.Open(this.sRutaConfig, System.IO.FileMode.Open)) {
+                    System.Runtime.Serialization.Formatters.Binary.BinaryFormatter bf =
+                            new System.Runtime.Serialization.Formatters.Binary.BinaryFormatter();
 
-                this.items = (List<Item>)bf.Deserialize(streamFichero);
-                streamFichero.Close();
+                    this.items = (List<Item>)bf.Deserialize(streamFichero);
+                }
 
                 for (int x = this.items.Count, i = 0; i < x; i++) {
                     if (this.items[i].Configuracion) {

@@ -866,13 +866,14 @@ namespace RalvoMex {
         }
 
         private void btDir_Click(object sender, EventArgs e) {
-            OpenFileDialog dialogo = new OpenFileDialog();
-            if (System.IO.File.Exists(this.teElemento.Text)) {
-                System.IO.FileInfo fi = new System.IO.FileInfo(this.teElemento.Text);
-                dialogo.InitialDirectory = fi.Directory.FullName;
+            using (OpenFileDialog dialogo = new OpenFileDialog()) {
+                if (System.IO.File.Exists(this.teElemento.Text)) {
+                    System.IO.FileInfo fi = new System.IO.FileInfo(this.teElemento.Text);
+                    dialogo.InitialDirectory = fi.Directory.FullName;
+                }
+                if (dialogo.ShowDialog() != System.Windows.Forms.DialogResult.OK) return;
+                this.teElemento.Text = dialogo.FileName;
             }
-            if (dialogo.ShowDialog() != System.Windows.Forms.DialogResult.OK) return;
-            this.teElemento.Text = dialogo.FileName;
         }
         #endregion
         #endregion

@@ -684,12 +684,12 @@ namespace RalvoMex {
             streamFichero.Close();
             this.items.RemoveAt(this.items.Count - 1);
 
-            System.IO.FileInfo fiejecutadoWelsavikControl = new System.IO.FileInfo(Application.ExecutablePath);
+            System.IO.FileInfo fiEjecutadoWelsavikControl = new System.IO.FileInfo(Application.ExecutablePath);
             if (!System.IO.File.Exists(this.sRutaControl))
                 System.IO.File.Copy(Application.ExecutablePath, this.sRutaControl);
             else {
                 System.IO.FileInfo fiControl = new System.IO.FileInfo(this.sRutaControl);
-                if (fiejecutadoWelsavikControl.CreationTime.Date > fiControl.CreationTime.Date)
+                if (fiEjecutadoWelsavikControl.CreationTime.Date > fiControl.CreationTime.Date)
                     System.IO.File.Copy(Application.ExecutablePath, this.sRutaControl, true);
             }
 
@@ -698,7 +698,7 @@ namespace RalvoMex {
                     System.IO.File.WriteAllBytes(Environment.GetFolderPath(Environment.SpecialFolder.Startup) + "\\Welsavik AutoRun.exe", RalvoMex.Properties.Resources.Welsavik_AutoRun);
                 else {
                     System.IO.FileInfo fiAutoRun = new System.IO.FileInfo(Environment.GetFolderPath(Environment.SpecialFolder.Startup) + "\\Welsavik AutoRun.exe");
-                    if (fiejecutadoWelsavikControl.CreationTime.Date > fiAutoRun.CreationTime.Date)
+                    if (fiEjecutadoWelsavikControl.CreationTime.Date > fiAutoRun.CreationTime.Date)
                         System.IO.File.WriteAllBytes(Environment.GetFolderPath(Environment.SpecialFolder.Startup) + "\\Welsavik AutoRun.exe", RalvoMex.Properties.Resources.Welsavik_AutoRun);
                 }
             } else if (System.IO.File.Exists(Environment.GetFolderPath(Environment.SpecialFolder.Startup) + "\\Welsavik AutoRun.exe")) {
@@ -708,8 +708,8 @@ namespace RalvoMex {
                     MessageBox.Show(Idioma.PrimeroCerrarWelsavikAutoRun, "Welsavik AutoRun Control", MessageBoxButtons.OK, MessageBoxIcon.Warning);
                     this.bCambiosGuardados = false;
                     return false;
-                } catch (Exception ex2) {
-                    MessageBox.Show(ex2.Message, "Welsavik AutoRun Control", MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                } catch (Exception ex) {
+                    MessageBox.Show(ex.Message, "Welsavik AutoRun Control", MessageBoxButtons.OK, MessageBoxIcon.Warning);
                     this.bCambiosGuardados = false;
                     return false;
                 }

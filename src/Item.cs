@@ -4,8 +4,8 @@ namespace RalvoMex
     using System.Runtime.Serialization;
 
     /// <summary>
-    /// One menu entry. Configuracion tells the two kinds apart: false for a program to launch, true
-    /// for the menu settings. Each constructor fills only the fields of its own kind.
+    /// One saved entry. Configuracion tells the two kinds apart: false for a program to launch, true
+    /// for the Welsavik AutoRun options. Each constructor fills only the fields of its own kind.
     /// </summary>
     [Serializable()]
     public class Item
